@@ -291,8 +291,9 @@ namespace MilightControl
 
         private void Button4_Click(object sender, EventArgs e)
         {
-         
-            
+            var arr = Strings.Split(My.MyProject.User.Name, @"\", -1, CompareMethod.Binary);
+            string bruh = arr[1];
+            CreateProcess("node", @"C:\Users\" + bruh + @"\Downloads\milight\examples\install.js");
         }
 
         /// <summary>

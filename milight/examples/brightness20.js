@@ -1,0 +1,1 @@
+require('./milight').zone('brightness', 20);

@@ -1,0 +1,2 @@
+const milight = require('./milight');
+milight.zone('rgb', ...milight.rgb('color.json'));

@@ -1,0 +1,1 @@
+require('./milight').bridge('brightness', 10);

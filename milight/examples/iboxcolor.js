@@ -1,0 +1,2 @@
+const milight = require('./milight');
+milight.bridge('rgb', ...milight.rgb('iboxcolor.json'));
