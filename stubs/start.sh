@@ -9,7 +9,7 @@ bash "$root/stubs/profile.sh" "$root/run"
 node "$root/stubs/bridge.js" &
 started=$!
 if [ -z "$DISPLAY" ]; then
-  Xvfb :99 -screen 0 1024x768x24 &
+  Xvfb :99 -screen 0 1024x768x24 -noreset &
   started="$started $!"
   export DISPLAY=:99
 fi

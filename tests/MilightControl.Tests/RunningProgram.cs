@@ -38,7 +38,7 @@ namespace MilightControl.Tests
         /// <summary>Starts the program once the files it wrote before are gone.</summary>
         public static RunningProgram Start()
         {
-            foreach (var file in new[] { "zone.json", "color.json", "iboxcolor.json" })
+            foreach (var file in new[] { "zone.json", "color.json", "iboxcolor.json", "ip.json" })
                 File.Delete(Path.Combine(Examples, file));
             return new RunningProgram();
         }
