@@ -155,9 +155,9 @@ namespace MilightControl
 
         private void Button2_Click(object sender, EventArgs e)
         {
-            // The path is fixed to one user's profile; on another machine the Downloads folder or
-            // milight directory may not exist, and the write then throws.
-            string filePath = @"C:\Users\jdoe\Downloads\milight\examples\ip.json";
+            // The path is under the current user's profile; if the Downloads folder or milight
+            // directory does not exist there, the write throws.
+            string filePath = Environment.GetEnvironmentVariable("USERPROFILE") + @"\Downloads\milight\examples\ip.json";
             // Truncates the file first, so the append below leaves exactly one line:
             // {"prefix":"<TextBox1 text>"}.
             File.WriteAllText(filePath, "");

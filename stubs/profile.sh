@@ -1,13 +1,14 @@
 #!/usr/bin/env bash
 # Stand-in for the Windows user profile. The form reads and writes
-# C:\Users\<user>\Downloads\milight\examples\<file>; under Mono and node on Linux that whole string
-# is one file name in the working directory. In the folder given, this makes one symlink of that
-# name for each file of the repo's milight/examples and for each file the form writes there.
-# Usage: bash stubs/profile.sh DIR
+# %USERPROFILE%\Downloads\milight\examples\<file>; under Mono and node on Linux, with USERPROFILE
+# set to C:\Users\<user>, that whole string is one file name in the working directory. In the
+# folder given, this makes one symlink of that name for each file of the repo's milight/examples
+# and for each file the form writes there.
+# Usage: USERPROFILE='C:\Users\<user>' bash stubs/profile.sh DIR
 set -e
 dir=$1
 examples=$(cd "$(dirname "$0")/../milight/examples" && pwd)
 mkdir -p "$dir"
 for file in $(ls "$examples") zone.json color.json iboxcolor.json ip.json; do
-  ln -sfn "$examples/$file" "$dir/C:\\Users\\$(id -un)\\Downloads\\milight\\examples\\$file"
+  ln -sfn "$examples/$file" "$dir/$USERPROFILE\\Downloads\\milight\\examples\\$file"
 done

@@ -23,9 +23,11 @@ namespace MilightControl.Tests
         public readonly Form1 Form;
         private readonly Thread thread;
 
-        private RunningProgram()
+        private RunningProgram(string profile)
         {
             string run = Path.Combine(Root, "run", "tests");
+            Environment.SetEnvironmentVariable("USERPROFILE", profile);
+            if (Directory.Exists(run)) Directory.Delete(run, true);
             Process.Start(new ProcessStartInfo("bash", "stubs/profile.sh run/tests") { WorkingDirectory = Root, UseShellExecute = false }).WaitForExit();
             Environment.CurrentDirectory = run;
             thread = new Thread(() => typeof(Form1).Assembly.EntryPoint.Invoke(null, null));
@@ -35,12 +37,12 @@ namespace MilightControl.Tests
             Form = (Form1)WaitFor(() => Application.OpenForms.OfType<Form1>().FirstOrDefault(f => f.IsHandleCreated && f.Visible));
         }
 
-        /// <summary>Starts the program once the files it wrote before are gone.</summary>
-        public static RunningProgram Start()
+        /// <summary>Starts the program once the files it wrote before are gone, by default in profile C:\Users\&lt;account&gt;.</summary>
+        public static RunningProgram Start(string profile = null)
         {
             foreach (var file in new[] { "zone.json", "color.json", "iboxcolor.json", "ip.json" })
                 File.Delete(Path.Combine(Examples, file));
-            return new RunningProgram();
+            return new RunningProgram(profile ?? @"C:\Users\" + Environment.UserName);
         }
 
         public Control Control(string name) => Form.Controls.Find(name, true).Single();

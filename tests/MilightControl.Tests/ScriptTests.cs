@@ -18,9 +18,9 @@ namespace MilightControl.Tests
             bridge.Clear();
         }
 
-        private RunningProgram StartOnThisMachine(string zoneButton)
+        private RunningProgram StartOnThisMachine(string zoneButton, string profile = null)
         {
-            var program = RunningProgram.Start();
+            var program = RunningProgram.Start(profile);
             program.UseBridgeOnThisMachine();
             program.Click(zoneButton);
             return program;
@@ -44,6 +44,16 @@ namespace MilightControl.Tests
                 Assert.Equal("31 00 00 07 03 01 00 00 00 02", bridge.Next());
                 program.Click("ButtonOff");
                 Assert.Equal("31 00 00 07 03 02 00 00 00 02", bridge.Next());
+            }
+        }
+
+        [Fact]
+        public void ProfileFolderNamedOtherThanTheAccount()
+        {
+            using (var program = StartOnThisMachine("Button6", @"C:\Users\" + Environment.UserName + ".HOME"))
+            {
+                program.Click("ButtonOn");
+                Assert.Equal("31 00 00 07 03 01 00 00 00 02", bridge.Next());
             }
         }
 
