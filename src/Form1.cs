@@ -612,6 +612,7 @@ namespace MilightControl
             Process.StartInfo.CreateNoWindow = true;
             Process.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
             Process.Start();
+            Process.Close();
         }
     }
 
