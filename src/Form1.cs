@@ -52,12 +52,12 @@ namespace MilightControl
             Button7.BackColor = Color.Gray;
             Button8.BackColor = Color.Gray;
             Button9.BackColor = Color.Gray;
-            string bruh = Environment.GetEnvironmentVariable("USERPROFILE");
+            string userProfile = Environment.GetEnvironmentVariable("USERPROFILE");
             System.IO.StreamWriter SW;
             // Every handler builds paths under %USERPROFILE%\Downloads\milight\examples. If that
             // folder does not exist, the file calls throw DirectoryNotFoundException and the
             // scripts cannot be found.
-            string FileName = bruh + @"\Downloads\milight\examples\zone.json";
+            string FileName = userProfile + @"\Downloads\milight\examples\zone.json";
             // WriteAllText with "" creates the file or empties it. The append-mode writer opened
             // next then leaves the file holding only the one new line.
             System.IO.File.WriteAllText(FileName, "");
@@ -75,15 +75,15 @@ namespace MilightControl
         /// </summary>
         private void ButtonOn_Click(object sender, EventArgs e)
         {
-            string bruh = Environment.GetEnvironmentVariable("USERPROFILE");
+            string userProfile = Environment.GetEnvironmentVariable("USERPROFILE");
             // "node" is resolved through PATH because UseShellExecute is false. The call returns
             // as soon as the process starts, so a script error never reaches the form.
-            CreateProcess("node", bruh + @"\Downloads\milight\examples\on.js");
+            CreateProcess("node", userProfile + @"\Downloads\milight\examples\on.js");
         }
         private void ButtonOff_Click(object sender, EventArgs e)
         {
-            string bruh = Environment.GetEnvironmentVariable("USERPROFILE");
-            CreateProcess("node", bruh + @"\Downloads\milight\examples\off.js");
+            string userProfile = Environment.GetEnvironmentVariable("USERPROFILE");
+            CreateProcess("node", userProfile + @"\Downloads\milight\examples\off.js");
         }
 
         /// <summary>
@@ -131,54 +131,54 @@ namespace MilightControl
 
         private void Button20_Click(object sender, EventArgs e)
         {
-            string bruh = Environment.GetEnvironmentVariable("USERPROFILE");
-            CreateProcess("node", bruh + @"\Downloads\milight\examples\brightness50.js");
+            string userProfile = Environment.GetEnvironmentVariable("USERPROFILE");
+            CreateProcess("node", userProfile + @"\Downloads\milight\examples\brightness50.js");
         }
 
         private void Button22_Click(object sender, EventArgs e)
         {
-            string bruh = Environment.GetEnvironmentVariable("USERPROFILE");
-            CreateProcess("node", bruh + @"\Downloads\milight\examples\brightness10.js");
+            string userProfile = Environment.GetEnvironmentVariable("USERPROFILE");
+            CreateProcess("node", userProfile + @"\Downloads\milight\examples\brightness10.js");
 
         }
 
         private void Button21_Click(object sender, EventArgs e)
         {
-            string bruh = Environment.GetEnvironmentVariable("USERPROFILE");
-            CreateProcess("node", bruh + @"\Downloads\milight\examples\brightness20.js");
+            string userProfile = Environment.GetEnvironmentVariable("USERPROFILE");
+            CreateProcess("node", userProfile + @"\Downloads\milight\examples\brightness20.js");
 
         }
 
         private void Button19_Click(object sender, EventArgs e)
         {
-            string bruh = Environment.GetEnvironmentVariable("USERPROFILE");
-            CreateProcess("node", bruh + @"\Downloads\milight\examples\brightness70.js");
+            string userProfile = Environment.GetEnvironmentVariable("USERPROFILE");
+            CreateProcess("node", userProfile + @"\Downloads\milight\examples\brightness70.js");
 
         }
 
         private void Button18_Click(object sender, EventArgs e)
         {
-            string bruh = Environment.GetEnvironmentVariable("USERPROFILE");
-            CreateProcess("node", bruh + @"\Downloads\milight\examples\brightness90.js");
+            string userProfile = Environment.GetEnvironmentVariable("USERPROFILE");
+            CreateProcess("node", userProfile + @"\Downloads\milight\examples\brightness90.js");
 
         }
 
         private void Button24_Click(object sender, EventArgs e)
         {
-            string bruh = Environment.GetEnvironmentVariable("USERPROFILE");
-            CreateProcess("node", bruh + @"\Downloads\milight\examples\brightness100.js");
+            string userProfile = Environment.GetEnvironmentVariable("USERPROFILE");
+            CreateProcess("node", userProfile + @"\Downloads\milight\examples\brightness100.js");
         }
 
         private void Button13_Click(object sender, EventArgs e)
         {
-            string bruh = Environment.GetEnvironmentVariable("USERPROFILE");
-            CreateProcess("node", bruh + @"\Downloads\milight\examples\night.js");
+            string userProfile = Environment.GetEnvironmentVariable("USERPROFILE");
+            CreateProcess("node", userProfile + @"\Downloads\milight\examples\night.js");
         }
 
         private void Button12_Click(object sender, EventArgs e)
         {
-            string bruh = Environment.GetEnvironmentVariable("USERPROFILE");
-            CreateProcess("node", bruh + @"\Downloads\milight\examples\white.js");
+            string userProfile = Environment.GetEnvironmentVariable("USERPROFILE");
+            CreateProcess("node", userProfile + @"\Downloads\milight\examples\white.js");
         }
 
         /// <summary>
@@ -196,9 +196,9 @@ namespace MilightControl
                 // Each channel becomes two upper-case hex digits. For example, R=255, G=128, B=0
                 // gives "#FF8000".
                 var hexColor = string.Format("#{0:X2}{1:X2}{2:X2}", f.Color.R, f.Color.G, f.Color.B);
-                string bruh = Environment.GetEnvironmentVariable("USERPROFILE");
+                string userProfile = Environment.GetEnvironmentVariable("USERPROFILE");
                 System.IO.StreamWriter SW;
-                string FileName = bruh + @"\Downloads\milight\examples\color.json";
+                string FileName = userProfile + @"\Downloads\milight\examples\color.json";
                 System.IO.File.WriteAllText(FileName, "");
                 SW = My.MyProject.Computer.FileSystem.OpenTextFileWriter(FileName, true);
                 // The hex colour goes under the same "prefix" key used in zone.json and ip.json.
@@ -206,7 +206,7 @@ namespace MilightControl
                 string something = @"{""prefix"":""" + hexColor + @"""}";
                 SW.WriteLine(something);
                 SW.Close();
-                CreateProcess("node", bruh + @"\Downloads\milight\examples\color.js");
+                CreateProcess("node", userProfile + @"\Downloads\milight\examples\color.js");
 
             }
         }
@@ -217,9 +217,9 @@ namespace MilightControl
         /// </summary>
         private void Button5_Click(object sender, EventArgs e)
         {
-            string bruh = Environment.GetEnvironmentVariable("USERPROFILE");
+            string userProfile = Environment.GetEnvironmentVariable("USERPROFILE");
             System.IO.StreamWriter SW;
-            string FileName = bruh + @"\Downloads\milight\examples\zone.json";
+            string FileName = userProfile + @"\Downloads\milight\examples\zone.json";
             System.IO.File.WriteAllText(FileName, "");
             SW = My.MyProject.Computer.FileSystem.OpenTextFileWriter(FileName, true);
             string something = @"{""prefix"":""1""}";
@@ -262,9 +262,9 @@ namespace MilightControl
         /// </summary>
         private void Button3_Click(object sender, EventArgs e)
         {
-            string bruh = Environment.GetEnvironmentVariable("USERPROFILE");
+            string userProfile = Environment.GetEnvironmentVariable("USERPROFILE");
             System.IO.StreamWriter SW;
-            string FileName = bruh + @"\Downloads\milight\examples\ip.json";
+            string FileName = userProfile + @"\Downloads\milight\examples\ip.json";
             System.IO.File.WriteAllText(FileName, "");
             SW = My.MyProject.Computer.FileSystem.OpenTextFileWriter(FileName, true);
             // The text goes in as-is with no escaping. A quote or backslash in the box produces a
@@ -277,8 +277,8 @@ namespace MilightControl
 
         private void Button4_Click(object sender, EventArgs e)
         {
-            string bruh = Environment.GetEnvironmentVariable("USERPROFILE");
-            CreateProcess("node", bruh + @"\Downloads\milight\examples\install.js");
+            string userProfile = Environment.GetEnvironmentVariable("USERPROFILE");
+            CreateProcess("node", userProfile + @"\Downloads\milight\examples\install.js");
         }
 
         /// <summary>
@@ -321,9 +321,9 @@ namespace MilightControl
             Button7.BackColor = Color.Gray;
             Button8.BackColor = Color.Gray;
             Button9.BackColor = Color.Gray;
-            string bruh = Environment.GetEnvironmentVariable("USERPROFILE");
+            string userProfile = Environment.GetEnvironmentVariable("USERPROFILE");
             System.IO.StreamWriter SW;
-            string FileName = bruh + @"\Downloads\milight\examples\zone.json";
+            string FileName = userProfile + @"\Downloads\milight\examples\zone.json";
             System.IO.File.WriteAllText(FileName, "");
             SW = My.MyProject.Computer.FileSystem.OpenTextFileWriter(FileName, true);
             string something = @"{""prefix"":""1""}";
@@ -369,9 +369,9 @@ namespace MilightControl
             Button7.BackColor = Color.Gray;
             Button8.BackColor = Color.Gray;
             Button9.BackColor = Color.Gray;
-            string bruh = Environment.GetEnvironmentVariable("USERPROFILE");
+            string userProfile = Environment.GetEnvironmentVariable("USERPROFILE");
             System.IO.StreamWriter SW;
-            string FileName = bruh + @"\Downloads\milight\examples\zone.json";
+            string FileName = userProfile + @"\Downloads\milight\examples\zone.json";
             System.IO.File.WriteAllText(FileName, "");
             SW = My.MyProject.Computer.FileSystem.OpenTextFileWriter(FileName, true);
             // Zone numbers are written as JSON strings, "1" to "4", not as numbers.
@@ -417,9 +417,9 @@ namespace MilightControl
             Button7.BackColor = Color.DarkGray;
             Button8.BackColor = Color.Gray;
             Button9.BackColor = Color.Gray;
-            string bruh = Environment.GetEnvironmentVariable("USERPROFILE");
+            string userProfile = Environment.GetEnvironmentVariable("USERPROFILE");
             System.IO.StreamWriter SW;
-            string FileName = bruh + @"\Downloads\milight\examples\zone.json";
+            string FileName = userProfile + @"\Downloads\milight\examples\zone.json";
             System.IO.File.WriteAllText(FileName, "");
             SW = My.MyProject.Computer.FileSystem.OpenTextFileWriter(FileName, true);
             string something = @"{""prefix"":""3""}";
@@ -464,9 +464,9 @@ namespace MilightControl
             Button7.BackColor = Color.Gray;
             Button8.BackColor = Color.DarkGray;
             Button9.BackColor = Color.Gray;
-            string bruh = Environment.GetEnvironmentVariable("USERPROFILE");
+            string userProfile = Environment.GetEnvironmentVariable("USERPROFILE");
             System.IO.StreamWriter SW;
-            string FileName = bruh + @"\Downloads\milight\examples\zone.json";
+            string FileName = userProfile + @"\Downloads\milight\examples\zone.json";
             System.IO.File.WriteAllText(FileName, "");
             SW = My.MyProject.Computer.FileSystem.OpenTextFileWriter(FileName, true);
             string something = @"{""prefix"":""4""}";
@@ -522,50 +522,50 @@ namespace MilightControl
         /// </summary>
         private void Button23_Click(object sender, EventArgs e)
         {
-            string bruh = Environment.GetEnvironmentVariable("USERPROFILE");
-            CreateProcess("node", bruh + @"\Downloads\milight\examples\ibox70.js");
+            string userProfile = Environment.GetEnvironmentVariable("USERPROFILE");
+            CreateProcess("node", userProfile + @"\Downloads\milight\examples\ibox70.js");
         }
 
         private void Button15_Click(object sender, EventArgs e)
         {
-            string bruh = Environment.GetEnvironmentVariable("USERPROFILE");
-            CreateProcess("node", bruh + @"\Downloads\milight\examples\ibox10.js");
+            string userProfile = Environment.GetEnvironmentVariable("USERPROFILE");
+            CreateProcess("node", userProfile + @"\Downloads\milight\examples\ibox10.js");
         }
 
         private void Button16_Click(object sender, EventArgs e)
         {
-            string bruh = Environment.GetEnvironmentVariable("USERPROFILE");
-            CreateProcess("node", bruh + @"\Downloads\milight\examples\ibox20.js");
+            string userProfile = Environment.GetEnvironmentVariable("USERPROFILE");
+            CreateProcess("node", userProfile + @"\Downloads\milight\examples\ibox20.js");
         }
 
         private void Button17_Click(object sender, EventArgs e)
         {
-            string bruh = Environment.GetEnvironmentVariable("USERPROFILE");
-            CreateProcess("node", bruh + @"\Downloads\milight\examples\ibox50.js");
+            string userProfile = Environment.GetEnvironmentVariable("USERPROFILE");
+            CreateProcess("node", userProfile + @"\Downloads\milight\examples\ibox50.js");
         }
 
         private void Button25_Click(object sender, EventArgs e)
         {
-            string bruh = Environment.GetEnvironmentVariable("USERPROFILE");
-            CreateProcess("node", bruh + @"\Downloads\milight\examples\ibox90.js");
+            string userProfile = Environment.GetEnvironmentVariable("USERPROFILE");
+            CreateProcess("node", userProfile + @"\Downloads\milight\examples\ibox90.js");
         }
 
         private void Button26_Click(object sender, EventArgs e)
         {
-            string bruh = Environment.GetEnvironmentVariable("USERPROFILE");
-            CreateProcess("node", bruh + @"\Downloads\milight\examples\ibox100.js");
+            string userProfile = Environment.GetEnvironmentVariable("USERPROFILE");
+            CreateProcess("node", userProfile + @"\Downloads\milight\examples\ibox100.js");
         }
 
         private void Button10_Click(object sender, EventArgs e)
         {
-            string bruh = Environment.GetEnvironmentVariable("USERPROFILE");
-            CreateProcess("node", bruh + @"\Downloads\milight\examples\iboxon.js");
+            string userProfile = Environment.GetEnvironmentVariable("USERPROFILE");
+            CreateProcess("node", userProfile + @"\Downloads\milight\examples\iboxon.js");
         }
 
         private void Button11_Click(object sender, EventArgs e)
         {
-            string bruh = Environment.GetEnvironmentVariable("USERPROFILE");
-            CreateProcess("node", bruh + @"\Downloads\milight\examples\iboxoff.js");
+            string userProfile = Environment.GetEnvironmentVariable("USERPROFILE");
+            CreateProcess("node", userProfile + @"\Downloads\milight\examples\iboxoff.js");
         }
 
         /// <summary>
@@ -581,15 +581,15 @@ namespace MilightControl
             if (f.ShowDialog() == DialogResult.OK)
             {
                 var hexColor = string.Format("#{0:X2}{1:X2}{2:X2}", f.Color.R, f.Color.G, f.Color.B);
-                string bruh = Environment.GetEnvironmentVariable("USERPROFILE");
+                string userProfile = Environment.GetEnvironmentVariable("USERPROFILE");
                 System.IO.StreamWriter SW;
-                string FileName = bruh + @"\Downloads\milight\examples\iboxcolor.json";
+                string FileName = userProfile + @"\Downloads\milight\examples\iboxcolor.json";
                 System.IO.File.WriteAllText(FileName, "");
                 SW = My.MyProject.Computer.FileSystem.OpenTextFileWriter(FileName, true);
                 string something = @"{""prefix"":""" + hexColor + @"""}";
                 SW.WriteLine(something);
                 SW.Close();
-                CreateProcess("node", bruh + @"\Downloads\milight\examples\iboxcolor.js");
+                CreateProcess("node", userProfile + @"\Downloads\milight\examples\iboxcolor.js");
 
             }
         }
