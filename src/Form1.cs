@@ -64,8 +64,8 @@ namespace MilightControl
             SW = My.MyProject.Computer.FileSystem.OpenTextFileWriter(FileName, true);
             // The startup zone is always 1, whatever was chosen in the previous session. The
             // scripts get the zone from this file, not from a command-line argument.
-            string something = @"{""prefix"":""1""}";
-            SW.WriteLine(something);
+            string jsonContent = @"{""prefix"":""1""}";
+            SW.WriteLine(jsonContent);
             SW.Close();
         }
 
@@ -203,8 +203,8 @@ namespace MilightControl
                 SW = My.MyProject.Computer.FileSystem.OpenTextFileWriter(FileName, true);
                 // The hex colour goes under the same "prefix" key used in zone.json and ip.json.
                 // The scripts read this key, so it must not be renamed on this side alone.
-                string something = @"{""prefix"":""" + hexColor + @"""}";
-                SW.WriteLine(something);
+                string jsonContent = @"{""prefix"":""" + hexColor + @"""}";
+                SW.WriteLine(jsonContent);
                 SW.Close();
                 CreateProcess("node", userProfile + @"\Downloads\milight\examples\color.js");
 
@@ -222,8 +222,8 @@ namespace MilightControl
             string FileName = userProfile + @"\Downloads\milight\examples\zone.json";
             System.IO.File.WriteAllText(FileName, "");
             SW = My.MyProject.Computer.FileSystem.OpenTextFileWriter(FileName, true);
-            string something = @"{""prefix"":""1""}";
-            SW.WriteLine(something);
+            string jsonContent = @"{""prefix"":""1""}";
+            SW.WriteLine(jsonContent);
             SW.Close();
             Button1.BackColor = Color.DarkGray;
             Button6.BackColor = Color.Gray;
@@ -269,8 +269,8 @@ namespace MilightControl
             SW = My.MyProject.Computer.FileSystem.OpenTextFileWriter(FileName, true);
             // The text goes in as-is with no escaping. A quote or backslash in the box produces a
             // file that is not valid JSON.
-            string something = @"{""prefix"":""" + TextBox2.Text + @"""}";
-            SW.WriteLine(something);
+            string jsonContent = @"{""prefix"":""" + TextBox2.Text + @"""}";
+            SW.WriteLine(jsonContent);
             SW.Close();
 
         }
@@ -326,8 +326,8 @@ namespace MilightControl
             string FileName = userProfile + @"\Downloads\milight\examples\zone.json";
             System.IO.File.WriteAllText(FileName, "");
             SW = My.MyProject.Computer.FileSystem.OpenTextFileWriter(FileName, true);
-            string something = @"{""prefix"":""1""}";
-            SW.WriteLine(something);
+            string jsonContent = @"{""prefix"":""1""}";
+            SW.WriteLine(jsonContent);
             SW.Close();
         }
 
@@ -375,8 +375,8 @@ namespace MilightControl
             System.IO.File.WriteAllText(FileName, "");
             SW = My.MyProject.Computer.FileSystem.OpenTextFileWriter(FileName, true);
             // Zone numbers are written as JSON strings, "1" to "4", not as numbers.
-            string something = @"{""prefix"":""2""}";
-            SW.WriteLine(something);
+            string jsonContent = @"{""prefix"":""2""}";
+            SW.WriteLine(jsonContent);
             SW.Close();
         }
 
@@ -422,8 +422,8 @@ namespace MilightControl
             string FileName = userProfile + @"\Downloads\milight\examples\zone.json";
             System.IO.File.WriteAllText(FileName, "");
             SW = My.MyProject.Computer.FileSystem.OpenTextFileWriter(FileName, true);
-            string something = @"{""prefix"":""3""}";
-            SW.WriteLine(something);
+            string jsonContent = @"{""prefix"":""3""}";
+            SW.WriteLine(jsonContent);
             SW.Close();
         }
 
@@ -469,8 +469,8 @@ namespace MilightControl
             string FileName = userProfile + @"\Downloads\milight\examples\zone.json";
             System.IO.File.WriteAllText(FileName, "");
             SW = My.MyProject.Computer.FileSystem.OpenTextFileWriter(FileName, true);
-            string something = @"{""prefix"":""4""}";
-            SW.WriteLine(something);
+            string jsonContent = @"{""prefix"":""4""}";
+            SW.WriteLine(jsonContent);
             SW.Close();
         }
 
@@ -586,8 +586,8 @@ namespace MilightControl
                 string FileName = userProfile + @"\Downloads\milight\examples\iboxcolor.json";
                 System.IO.File.WriteAllText(FileName, "");
                 SW = My.MyProject.Computer.FileSystem.OpenTextFileWriter(FileName, true);
-                string something = @"{""prefix"":""" + hexColor + @"""}";
-                SW.WriteLine(something);
+                string jsonContent = @"{""prefix"":""" + hexColor + @"""}";
+                SW.WriteLine(jsonContent);
                 SW.Close();
                 CreateProcess("node", userProfile + @"\Downloads\milight\examples\iboxcolor.js");
 
