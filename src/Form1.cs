@@ -1,4 +1,3 @@
-using Microsoft.VisualBasic;
 using System;
 using System.Diagnostics;
 using System.Drawing;
