@@ -3,7 +3,7 @@ using Xunit;
 
 namespace MilightControl.Tests
 {
-    /// <summary>Jobs 1, 2, 8, 12, 13 and 15: the form's own screens and the files it writes.</summary>
+    /// <summary>The form's own screens and the files it writes.</summary>
     [Collection("program")]
     public class ScreenTests
     {

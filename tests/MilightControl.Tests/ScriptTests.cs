@@ -6,7 +6,7 @@ using Xunit;
 
 namespace MilightControl.Tests
 {
-    /// <summary>Jobs 3 to 7, 9 to 11 and 14: the scripts the buttons run, as the bridge stand-in receives them.</summary>
+    /// <summary>The scripts the buttons run, as the bridge stand-in receives them.</summary>
     [Collection("program")]
     public class ScriptTests
     {
